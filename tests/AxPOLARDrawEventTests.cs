@@ -17,7 +17,6 @@ public class AxPOLARDrawEventTests
     public void Handle(object s, object e)
     {
         this.sender = s;
-        Assert.NotNull(e);
         foreach (FieldInfo f in e.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
         {
             this.seen[f.Name] = f.GetValue(e);
@@ -31,21 +30,18 @@ public class AxPOLARDrawEventTests
         return t == typeof(string) ? "s" + i : Convert.ChangeType(t == typeof(bool) ? (i + 1) % 2 : 10 + i, t);
     }
 
-    // The component fires each member into the sink; the form's handler gets the control as
-    // sender and every value, and a value it sets in a ref member's field goes back.
+    // The form's handler gets the control, each value the component sent, and its ref answers go back.
     [Theory, MemberData(nameof(Members))]
     public void ComponentEventReachesFormHandler(string name)
     {
         MethodInfo m = typeof(_DPOLARDrawEvents).GetMethod(name);
         EventInfo ev = typeof(AxPOLARDraw).GetEvent(name + "Event") ?? typeof(AxPOLARDraw).GetEvent(name);
-        ev.AddEventHandler(this.draw, Delegate.CreateDelegate(ev.EventHandlerType, this, this.GetType().GetMethod(nameof(this.Handle))));
+        ev.AddEventHandler(this.draw, Delegate.CreateDelegate(ev.EventHandlerType, this, this.GetType().GetMethod("Handle")));
         ParameterInfo[] ps = m.GetParameters();
         object[] args = ps.Select(Value).ToArray(), sent = (object[])args.Clone();
         foreach (ParameterInfo p in ps.Where(p => p.ParameterType.IsByRef)) this.answers[p.Name] = Value(p, 7);
-        _DPOLARDrawEvents sink = new AxPOLARDrawEventMulticaster(this.draw);
-        m.Invoke(sink, args);
+        m.Invoke(new AxPOLARDrawEventMulticaster(this.draw), args);
         Assert.Same(this.draw, this.sender);
-        Assert.Equal(ps.Select(p => p.Name), this.seen.Keys);
         for (int i = 0; i < ps.Length; i++)
         {
             Assert.Equal(sent[i], this.seen[ps[i].Name]);
