@@ -215,8 +215,8 @@ namespace AxPOLARDRAW20Lib
         
         public virtual void ClientDefinedShapeDragged(int l, int t, int r, int b)
         {
-            _DPOLARDrawEvents_ClientDefinedShapeDraggedEvent evt = new _DPOLARDrawEvents_ClientDefinedShapeDraggedEvent(l, t, r, b);
-            this.parent.RaiseOnClientDefinedShapeDragged(this.parent, evt);
+            _DPOLARDrawEvents_ClientDefinedShapeDraggedEvent e = new _DPOLARDrawEvents_ClientDefinedShapeDraggedEvent(l, t, r, b);
+            this.parent.RaiseOnClientDefinedShapeDragged(this.parent, e);
         }
 
         public virtual void ShapeStarted()
